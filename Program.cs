@@ -1,0 +1,6 @@
+// Does the engine's part: creates the component with its panel, calls Start, presses back.
+using System.Reflection;
+
+var ads = new loadingads { loadingPanel = new UnityEngine.GameObject() };
+typeof(loadingads).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ads, null);
+ads.BackBtn();
