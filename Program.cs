@@ -1,4 +1,4 @@
-// Does the engine's part: creates the component with its panel, calls Start, presses back.
+// Does the engine's part: creates the component, calls Start, presses back.
 using System.Reflection;
 
 var ads = new loadingads { loadingPanel = new UnityEngine.GameObject() };
